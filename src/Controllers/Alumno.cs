@@ -1,0 +1,24 @@
+using Microsoft.AspNetCore.Mvc;
+using MVC_TAREA.Models;
+
+namespace MVC_TAREA.Controllers
+{
+    public class Alumno : Controller 
+    {
+        public IActionResult DatosPersonales()
+        {
+            return View();
+        }
+        
+        /// <summary>
+        /// Form fields bind to DatosAlumnos by property name; returns the Guardar view without a
+        /// model.
+        /// </summary>
+        [HttpPost]
+        public ActionResult Guardar(DatosAlumnos e) 
+        {
+             return View();
+        }   
+
+    }
+}
