@@ -11,14 +11,18 @@ namespace MVC_TAREA.Controllers
         }
         
         /// <summary>
-        /// Form fields bind to DatosAlumnos by property name; returns the Guardar view without a
-        /// model.
+        /// Form fields bind to DatosAlumnos by property name; returns the Guardar view with it.
         /// </summary>
         [HttpPost]
         public ActionResult Guardar(DatosAlumnos e) 
         {
-             return View();
+             return View(e);
         }   
+
+        public IActionResult Error()
+        {
+            return View(new ErrorViewModel { RequestId = HttpContext.TraceIdentifier });
+        }
 
     }
 }
